@@ -17,6 +17,7 @@ namespace ASP {
     /// <summary>
     /// _Page_Views_Field_UserIndex_cshtml
     /// </summary>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Field/UserIndex.cshtml")]
     public class _Page_Views_Field_UserIndex_cshtml : System.Web.Mvc.WebViewPage<dynamic> {
         
         /// <summary>
