@@ -4,6 +4,4 @@ namespace App.CaseMgmModels.Case { }
 namespace App.CaseMgmDtos.Data { }
 namespace App.Dtos.Data { }
 namespace Helpers { }
-namespace App.DataServices.DataStore { }
-namespace App.Models.Data { }
 namespace App.Models.Dict { }
