@@ -4,4 +4,3 @@ namespace App.CaseMgmModels.Case { }
 namespace App.CaseMgmDtos.Data { }
 namespace App.Dtos.Data { }
 namespace Helpers { }
-namespace App.Models.Dict { }

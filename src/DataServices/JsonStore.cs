@@ -3,6 +3,7 @@ using System.IO;
 using System.Web.Hosting;
 using System.Web.Script.Serialization;
 using App.Models.Data;
+using App.Models.Dict;
 
 namespace App.DataServices.DataStore
 {
@@ -14,6 +15,8 @@ namespace App.DataServices.DataStore
         public static readonly JsonStore Current = Serializer.Deserialize<JsonStore>(File.ReadAllText(FilePath));
 
         public List<Table> Tables { get; set; }
+        public List<Organization> Organizations { get; set; }
+        public List<User> Users { get; set; }
 
         public void Save()
         {
