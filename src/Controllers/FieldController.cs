@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
@@ -20,17 +21,9 @@ namespace App.Controllers
             return View();
         }
 
-        // One page of the tables, as layui's table reads it.
         public JsonResult GetList(int page = 1, int limit = 20)
         {
-            var tables = JsonStore.Current.Tables;
-            return Json(new
-            {
-                code = 0,
-                msg = "",
-                count = tables.Count,
-                data = tables.Skip((page - 1) * limit).Take(limit).Select(t => new { t.Id, t.Name, t.Type })
-            }, JsonRequestBehavior.AllowGet);
+            return TablePage(JsonStore.Current.Tables, page, limit, t => new { t.Id, t.Name, t.Type });
         }
 
         // The tables with their fields; with tableId, that table alone; with userId, only the fields
@@ -67,20 +60,14 @@ namespace App.Controllers
             for (var i = 0; i < orgIds.Count; i++)
                 orgIds.AddRange(store.Organizations.Where(o => o.ParentId == orgIds[i]).Select(o => o.Id));
             var users = store.Users.Where(u => orgIds.Contains(u.OrgId)).ToList();
-            return Json(new
+            return TablePage(users, page, limit, u => new
             {
-                code = 0,
-                msg = "",
-                count = users.Count,
-                data = users.Skip((page - 1) * limit).Take(limit).Select(u => new
-                {
-                    u.Id,
-                    u.Account,
-                    u.Name,
-                    Organizations = store.Organizations.Single(o => o.Id == u.OrgId).Name,
-                    u.CreateTime
-                })
-            }, JsonRequestBehavior.AllowGet);
+                u.Id,
+                u.Account,
+                u.Name,
+                Organizations = store.Organizations.Single(o => o.Id == u.OrgId).Name,
+                u.CreateTime
+            });
         }
 
         // Sets each of those users' assigned fields to exactly those fields.
@@ -91,6 +78,13 @@ namespace App.Controllers
                 user.FieldIds = (fieldIds ?? new string[0]).ToList();
             JsonStore.Current.Save();
             return Json(new { code = 0 });
+        }
+
+        // One page of the rows, as layui's table reads it.
+        private JsonResult TablePage<T>(List<T> rows, int page, int limit, Func<T, object> select)
+        {
+            var data = rows.Skip((page - 1) * limit).Take(limit).Select(select);
+            return Json(new { code = 0, msg = "", count = rows.Count, data }, JsonRequestBehavior.AllowGet);
         }
     }
 }
